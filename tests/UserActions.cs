@@ -1,6 +1,10 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// Windows Forms wants one thread at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace csspaneldesigner.Tests
 {
