@@ -19,6 +19,7 @@ namespace csspaneldesigner.Tests
 
             Assert.Equal("Code Snitteps - copy and paste", dlg.Text);
             Assert.True(dlg.Visible);
+            Assert.Equal(new System.Drawing.Point(f1.Location.X + 125, f1.Location.Y + 74), dlg.Location);
             Assert.Equal("CSS", Control<ComboBox>(dlg, "comboBoxSnipFile").Text);
         }
 
