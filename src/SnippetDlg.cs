@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace csspaneldesigner
 {
@@ -113,12 +114,12 @@ namespace csspaneldesigner
             
             if (pos != -1)
             {
-                item = "/* BLOCK:" + item + " */\r\n";
-                int len = item.Length;
-                int start = textBox1.Text.IndexOf(item);
+                // Headers are listed trimmed, so any spacing around the name matches here.
+                Match header = Regex.Match(textBox1.Text, @"/\*[ \t]*BLOCK:[ \t]*" + Regex.Escape(item) + @"[ \t]*\*/\r\n");
+                int start = header.Success ? header.Index : -1;
                 if (start != -1)
                 {
-                    start += len;
+                    start += header.Length;
                     // end is a length counted from start. If the header ends at 120 and the
                     // marker's \r\n is found 40 characters later, Select(120, 40) picks the body
                     // without its final line break.
@@ -154,7 +155,7 @@ namespace csspaneldesigner
             {
                 comboBoxSnipList.SelectedIndex++;
             }
-            else
+            else if (comboBoxSnipList.Items.Count > 0)
             {
                 comboBoxSnipList.SelectedIndex = 0; // start over
             }

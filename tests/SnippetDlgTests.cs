@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -26,7 +27,8 @@ namespace csspaneldesigner.Tests
         [Fact]
         public void BrowseListsFilesAndSortedBlocksAndNextWrapsAround()
         {
-            SnippetDlg dlg = OpenSnippets(StartMainWindow());
+            Form1 f1 = StartMainWindow();
+            SnippetDlg dlg = OpenSnippets(f1);
             ComboBox files = Control<ComboBox>(dlg, "comboBoxSnipFile");
             ComboBox blocks = Control<ComboBox>(dlg, "comboBoxSnipList");
             TextBox text = Control<TextBox>(dlg, "textBox1");
@@ -46,6 +48,20 @@ namespace csspaneldesigner.Tests
             ClickLink(dlg, "linkLabelNext");
             Assert.Equal(0, blocks.SelectedIndex);
             Assert.Equal(FlexRowBody, text.SelectedText);
+
+            string noBlocks = Path.Combine(f1.PathHome(), "snippets", "BLOCKS_NOTES.txt");
+            File.WriteAllText(noBlocks, "body { margin: 0; }\r\n");
+            try
+            {
+                dlg = OpenSnippets(f1);
+                Control<ComboBox>(dlg, "comboBoxSnipFile").SelectedItem = "NOTES";
+                ClickLink(dlg, "linkLabelNext");
+                Assert.Empty(Control<ComboBox>(dlg, "comboBoxSnipList").Items);
+            }
+            finally
+            {
+                File.Delete(noBlocks);
+            }
         }
 
         [Fact]
