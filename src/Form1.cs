@@ -32,7 +32,7 @@ namespace csspaneldesigner
                 new[] { "Pure.css", "", html.CDNPureCss(), html.ExamplePureCss() },
                 new[] { "Bulma", "", html.CDNBulma(), html.ExampleBulma() },
                 new[] { "Dojo Toolkit", html.CDNDojoToolkitJS(), "", html.ExampleDojoToolkit() },
-                new[] { "PatternFly", html.CDNPatternFlyJS(), html.CDNPatterFlyCSS(), html.ExamplePatternFly() },
+                new[] { "PatternFly", html.CDNPatternFlyJS(), html.CDNPatternFlyCSS(), html.ExamplePatternFly() },
                 new[] { "ECharts", html.CDNECharts(), "", html.ExampleECharts() },
                 new[] { "Chart.js", html.CDNChartJS(), "", html.ExampleChartJS() },
                 new[] { "Smoothie", html.CDNSmoothie(), "", html.ExampleSmoothie() },

@@ -185,7 +185,7 @@ namespace csspaneldesigner
 "    </script>";
         }
 
-        public string CDNPatterFlyCSS()
+        public string CDNPatternFlyCSS()
         {
             return "<link rel=\"stylesheet\" type=\"text/css\" href=\"https://cdnjs.cloudflare.com/ajax/libs/patternfly/3.24.0/css/patternfly.min.css\">\n" +
 "<link rel=\"stylesheet\" type=\"text/css\"href=\"https://cdnjs.cloudflare.com/ajax/libs/patternfly/3.24.0/css/patternfly-additions.min.css\">\n";
