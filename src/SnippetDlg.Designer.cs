@@ -32,7 +32,7 @@ namespace csspaneldesigner
             this.buttonSearch = new System.Windows.Forms.Button();
             this.linkLabelSearch = new System.Windows.Forms.LinkLabel();
             this.comboBoxSnipList = new System.Windows.Forms.ComboBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBoxSnippets = new System.Windows.Forms.TextBox();
             this.linkLabelCopy = new System.Windows.Forms.LinkLabel();
             this.linkLabelNext = new System.Windows.Forms.LinkLabel();
             this.comboBoxSnipFile = new System.Windows.Forms.ComboBox();
@@ -77,24 +77,24 @@ namespace csspaneldesigner
             this.comboBoxSnipList.TabIndex = 4;
             this.comboBoxSnipList.SelectedIndexChanged += new System.EventHandler(this.comboBoxSnipList_SelectedIndexChanged);
             // 
-            // textBox1
+            // textBoxSnippets
             // 
-            this.textBox1.BackColor = System.Drawing.Color.MidnightBlue;
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBox1.CausesValidation = false;
-            this.textBox1.Font = new System.Drawing.Font("Courier New", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBox1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
-            this.textBox1.HideSelection = false;
-            this.textBox1.Location = new System.Drawing.Point(12, 69);
-            this.textBox1.Margin = new System.Windows.Forms.Padding(9);
-            this.textBox1.MaxLength = 125000;
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBox1.Size = new System.Drawing.Size(592, 450);
-            this.textBox1.TabIndex = 5;
-            this.textBox1.WordWrap = false;
+            this.textBoxSnippets.BackColor = System.Drawing.Color.MidnightBlue;
+            this.textBoxSnippets.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxSnippets.CausesValidation = false;
+            this.textBoxSnippets.Font = new System.Drawing.Font("Courier New", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxSnippets.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.textBoxSnippets.HideSelection = false;
+            this.textBoxSnippets.Location = new System.Drawing.Point(12, 69);
+            this.textBoxSnippets.Margin = new System.Windows.Forms.Padding(9);
+            this.textBoxSnippets.MaxLength = 125000;
+            this.textBoxSnippets.Multiline = true;
+            this.textBoxSnippets.Name = "textBoxSnippets";
+            this.textBoxSnippets.ReadOnly = true;
+            this.textBoxSnippets.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBoxSnippets.Size = new System.Drawing.Size(592, 450);
+            this.textBoxSnippets.TabIndex = 5;
+            this.textBoxSnippets.WordWrap = false;
             // 
             // linkLabelCopy
             // 
@@ -137,7 +137,7 @@ namespace csspaneldesigner
             this.Controls.Add(this.comboBoxSnipFile);
             this.Controls.Add(this.linkLabelNext);
             this.Controls.Add(this.linkLabelCopy);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBoxSnippets);
             this.Controls.Add(this.comboBoxSnipList);
             this.Controls.Add(this.linkLabelSearch);
             this.Controls.Add(this.buttonSearch);
@@ -158,7 +158,7 @@ namespace csspaneldesigner
         private System.Windows.Forms.Button buttonSearch;
         private System.Windows.Forms.LinkLabel linkLabelSearch;
         private System.Windows.Forms.ComboBox comboBoxSnipList;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBoxSnippets;
         private System.Windows.Forms.LinkLabel linkLabelCopy;
         private System.Windows.Forms.LinkLabel linkLabelNext;
         private System.Windows.Forms.ComboBox comboBoxSnipFile;

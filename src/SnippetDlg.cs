@@ -52,8 +52,8 @@ namespace csspaneldesigner
             comboBoxSnipList.Items.Clear();
             // Only adds line breaks after each end marker. The \r\n before the marker, which block
             // selection searches for, stays intact.
-            textBox1.Text = textBox1.Text.Replace("/* BLOCKEND */", "/* BLOCKEND */\r\n\r\n");
-            string[] lines = textBox1.Lines.ToArray();
+            textBoxSnippets.Text = textBoxSnippets.Text.Replace("/* BLOCKEND */", "/* BLOCKEND */\r\n\r\n");
+            string[] lines = textBoxSnippets.Lines.ToArray();
 
             // Blocks are listed alphabetically rather than in file order, so Next steps through
             // them by name.
@@ -88,15 +88,15 @@ namespace csspaneldesigner
 
         private void buttonSearch_Click(object sender, EventArgs e)
         {
-            textBox1.DeselectAll();
+            textBoxSnippets.DeselectAll();
             // The search is case-sensitive. Each search starts one character after the last match,
             // so repeated clicks step through overlapping matches, and a miss resets to the start.
-            if (searchFrom > textBox1.Text.Length) searchFrom = 0;
+            if (searchFrom > textBoxSnippets.Text.Length) searchFrom = 0;
             int len = textBoxSearch.Text.Length;
-            int result = textBox1.Text.Substring(searchFrom).IndexOf(textBoxSearch.Text);
+            int result = textBoxSnippets.Text.Substring(searchFrom).IndexOf(textBoxSearch.Text);
             if (result != -1)
             {
-                textBox1.Select(result+searchFrom, len);
+                textBoxSnippets.Select(result+searchFrom, len);
                 searchFrom = result + searchFrom + 1;
             }
             else  searchFrom = 0;
@@ -115,7 +115,7 @@ namespace csspaneldesigner
             if (pos != -1)
             {
                 // Headers are listed trimmed, so any spacing around the name matches here.
-                Match header = Regex.Match(textBox1.Text, @"/\*[ \t]*BLOCK:[ \t]*" + Regex.Escape(item) + @"[ \t]*\*/\r\n");
+                Match header = Regex.Match(textBoxSnippets.Text, @"/\*[ \t]*BLOCK:[ \t]*" + Regex.Escape(item) + @"[ \t]*\*/\r\n");
                 int start = header.Success ? header.Index : -1;
                 if (start != -1)
                 {
@@ -123,10 +123,10 @@ namespace csspaneldesigner
                     // end is a length counted from start. If the header ends at 120 and the
                     // marker's \r\n is found 40 characters later, Select(120, 40) picks the body
                     // without its final line break.
-                    int end = textBox1.Text.Substring(start).IndexOf("\r\n/* BLOCKEND */");
+                    int end = textBoxSnippets.Text.Substring(start).IndexOf("\r\n/* BLOCKEND */");
                     if (end != -1)
                      {
-                        textBox1.Select(start, end);
+                        textBoxSnippets.Select(start, end);
                      }
 
                 }
@@ -136,13 +136,13 @@ namespace csspaneldesigner
 
         private void linkLabelCopy_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string item = textBox1.SelectedText;
+            string item = textBoxSnippets.SelectedText;
             // With nothing selected, the current block is reselected first so Copy still gets it.
             if (item.Length == 0)
             {
                 comboBoxSnipList_SelectedIndexChanged(null,null);
             }
-            item = textBox1.SelectedText;
+            item = textBoxSnippets.SelectedText;
             if (item.Length > 0)
             {
                 Clipboard.SetText(item + "\r\n");
@@ -167,13 +167,13 @@ namespace csspaneldesigner
             StreamReader sr = new StreamReader(f1.PathHome() + "snippets\\" + name );
             string text = sr.ReadToEnd();
             sr.Close();
-            textBox1.Clear();
-            textBox1.Text = text;
-            textBox1.Select(0, 0);
+            textBoxSnippets.Clear();
+            textBoxSnippets.Text = text;
+            textBoxSnippets.Select(0, 0);
             ParseBlocks();
             // ParseBlocks selected the first block, and this clears that so the file opens
             // unselected. Copy then falls back to the current block.
-            textBox1.Select(0, 0);
+            textBoxSnippets.Select(0, 0);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace csspaneldesigner.Tests
             SnippetDlg dlg = OpenSnippets(f1);
             ComboBox files = Control<ComboBox>(dlg, "comboBoxSnipFile");
             ComboBox blocks = Control<ComboBox>(dlg, "comboBoxSnipList");
-            TextBox text = Control<TextBox>(dlg, "textBox1");
+            TextBox text = Control<TextBox>(dlg, "textBoxSnippets");
 
             Assert.Equal(new[] { "CSS", "HTML" }, files.Items.Cast<string>());
             files.SelectedIndex = 1;
@@ -70,7 +70,7 @@ namespace csspaneldesigner.Tests
             SnippetDlg dlg = OpenSnippets(StartMainWindow());
             ComboBox blocks = Control<ComboBox>(dlg, "comboBoxSnipList");
 
-            Assert.Equal("", Control<TextBox>(dlg, "textBox1").SelectedText);
+            Assert.Equal("", Control<TextBox>(dlg, "textBoxSnippets").SelectedText);
             ClickLink(dlg, "linkLabelCopy");
             Assert.Equal(FlexRowBody + "\r\n", Clipboard.GetText());
 
@@ -84,7 +84,7 @@ namespace csspaneldesigner.Tests
         public void SearchIsCaseSensitiveStepsThroughMatchesAndStartsOverOnMiss()
         {
             SnippetDlg dlg = OpenSnippets(StartMainWindow());
-            TextBox text = Control<TextBox>(dlg, "textBox1");
+            TextBox text = Control<TextBox>(dlg, "textBoxSnippets");
             TextBox search = Control<TextBox>(dlg, "textBoxSearch");
             Button next = Control<Button>(dlg, "buttonSearch");
             int first = text.Text.IndexOf("panel");
