@@ -310,7 +310,7 @@ namespace csspaneldesigner
         /// </summary>
         public string ExampleChartJS()
         {
-            return ""+
+            return
 "// Using chartJS version 2.5.0 - could not get version 4.2 examples to work\n" +
 "<canvas id=\"mixed-chart\" width=\"800\" height=\"450\"></canvas>\n" +
 "\n" +

@@ -53,7 +53,7 @@ namespace csspaneldesigner
             // Only adds line breaks after each end marker. The \r\n before the marker, which block
             // selection searches for, stays intact.
             textBoxSnippets.Text = textBoxSnippets.Text.Replace("/* BLOCKEND */", "/* BLOCKEND */\r\n\r\n");
-            string[] lines = textBoxSnippets.Lines.ToArray();
+            string[] lines = textBoxSnippets.Lines;
 
             // Blocks are listed alphabetically rather than in file order, so Next steps through
             // them by name.
@@ -110,7 +110,7 @@ namespace csspaneldesigner
         private void comboBoxSnipList_SelectedIndexChanged(object sender, EventArgs e)
         {
             int pos = comboBoxSnipList.SelectedIndex;
-            string item = comboBoxSnipList.Text.ToString();
+            string item = comboBoxSnipList.Text;
             
             if (pos != -1)
             {
@@ -120,13 +120,12 @@ namespace csspaneldesigner
                 if (start != -1)
                 {
                     start += header.Length;
-                    // end is a length counted from start. If the header ends at 120 and the
-                    // marker's \r\n is found 40 characters later, Select(120, 40) picks the body
-                    // without its final line break.
-                    int end = textBoxSnippets.Text.Substring(start).IndexOf("\r\n/* BLOCKEND */");
-                    if (end != -1)
+                    // If the header ends at 120 and the marker's \r\n is found 40 characters
+                    // later, Select(120, 40) picks the body without its final line break.
+                    int length = textBoxSnippets.Text.Substring(start).IndexOf("\r\n/* BLOCKEND */");
+                    if (length != -1)
                      {
-                        textBoxSnippets.Select(start, end);
+                        textBoxSnippets.Select(start, length);
                      }
 
                 }
